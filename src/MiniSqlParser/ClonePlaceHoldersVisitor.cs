@@ -234,10 +234,8 @@ namespace MiniSqlParser
             }
             else
             {
-                // This rebuild passes no comments to the constructor, unlike the other rebuilt
-                // expressions, which clone theirs.
                 ExtractFuncExpr newExpr = new ExtractFuncExpr(
-                    expr.Name, expr.DateTimeField, expr.SeparatorIsComma, newArg);
+                    expr.Name, expr.DateTimeField, expr.SeparatorIsComma, newArg, expr.Comments.Clone());
                 _stack.Push(newExpr);
             }
         }
@@ -769,7 +767,7 @@ namespace MiniSqlParser
         /// Visit an ILimitClause expression after visiting any child expressions
         /// </summary>
         /// <param name="iLimitClause">ILimitClause</param>
-        public virtual void VisitAfter(ILimitClause iLimitClause)
+        public override void VisitAfter(ILimitClause iLimitClause)
         {
         }
 

@@ -1,0 +1,28 @@
+namespace MiniSqlParser
+{
+    /// <summary>
+    /// Two expressions joined by an operator, such as a + b or a || b.
+    /// </summary>
+    public class BinaryOpExpr : Expr
+    {
+        public BinaryOpExpr(Expr left, string op, Expr right, Comments comments) : base(comments)
+        {
+            Left = left;
+            Operator = op;
+            Right = right;
+        }
+
+        public Expr Left { get; }
+        public string Operator { get; }
+        public Expr Right { get; }
+
+        public override void Accept(Visitor visitor)
+        {
+            visitor.Visit(this);
+            Left.Accept(visitor);
+            visitor.VisitOnOperator(this);
+            Right.Accept(visitor);
+            visitor.VisitAfter(this);
+        }
+    }
+}
