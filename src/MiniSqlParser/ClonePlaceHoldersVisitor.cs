@@ -113,6 +113,15 @@ namespace MiniSqlParser
         }
 
         /// <summary>
+        /// Visit a Default expression
+        /// </summary>
+        /// <param name="expr">Expression</param>
+        public override void Visit(Default expr)
+        {
+            _stack.Push(expr);
+        }
+
+        /// <summary>
         /// Visit a SignedNumberExpr expression, after visiting any child expressions
         /// </summary>
         /// <param name="expr">Expression</param>
@@ -278,10 +287,11 @@ namespace MiniSqlParser
         /// <param name="expr">Expression</param>
         public override void VisitAfter(WindowFuncExpr expr)
         {
-            // The OrderBy is popped unconditionally, while PartitionBy and Arguments are popped
-            // only when present. This assumes the visit always leaves one item for the ORDER BY
-            // clause.
-            OrderBy newOrderByList = (OrderBy)_stack.Pop();
+            // OrderBy, PartitionBy and Arguments are each popped only when present, in the
+            // reverse of their visit order.
+            OrderBy newOrderByList = null;
+            if (expr.OrderBy != null)
+                newOrderByList = (OrderBy)_stack.Pop();
 
             PartitionBy newPartitionByList = null;
             if (expr.PartitionBy != null)
@@ -486,6 +496,18 @@ namespace MiniSqlParser
         /// <param name="predicate">Predicate</param>
         public override void VisitAfter(BinaryOpPredicate predicate)
         {
+            Expr newRight = (Expr)_stack.Pop();
+            Expr newLeft = (Expr)_stack.Pop();
+            if (predicate.Left == newLeft && predicate.Right == newRight)
+            {
+                _stack.Push(predicate);
+            }
+            else
+            {
+                BinaryOpPredicate newPredicate = new BinaryOpPredicate(
+                    newLeft, predicate.Operator, newRight, predicate.Comments.Clone());
+                _stack.Push(newPredicate);
+            }
         }
 
         /// <summary>
@@ -494,6 +516,16 @@ namespace MiniSqlParser
         /// <param name="notPredicate">Predicate</param>
         public override void VisitAfter(NotPredicate notPredicate)
         {
+            Predicate newOperand = (Predicate)_stack.Pop();
+            if (notPredicate.Operand == newOperand)
+            {
+                _stack.Push(notPredicate);
+            }
+            else
+            {
+                NotPredicate newNode = new NotPredicate(newOperand, notPredicate.Comments.Clone());
+                _stack.Push(newNode);
+            }
         }
 
         /// <summary>
@@ -502,6 +534,18 @@ namespace MiniSqlParser
         /// <param name="andPredicate">Predicate</param>
         public override void VisitAfter(AndPredicate andPredicate)
         {
+            Predicate newRight = (Predicate)_stack.Pop();
+            Predicate newLeft = (Predicate)_stack.Pop();
+            if (andPredicate.Left == newLeft && andPredicate.Right == newRight)
+            {
+                _stack.Push(andPredicate);
+            }
+            else
+            {
+                AndPredicate newPredicate = new AndPredicate(
+                    newLeft, newRight, andPredicate.Comments.Clone());
+                _stack.Push(newPredicate);
+            }
         }
 
         /// <summary>
@@ -510,6 +554,18 @@ namespace MiniSqlParser
         /// <param name="orPredicate">Predicate</param>
         public override void VisitAfter(OrPredicate orPredicate)
         {
+            Predicate newRight = (Predicate)_stack.Pop();
+            Predicate newLeft = (Predicate)_stack.Pop();
+            if (orPredicate.Left == newLeft && orPredicate.Right == newRight)
+            {
+                _stack.Push(orPredicate);
+            }
+            else
+            {
+                OrPredicate newPredicate = new OrPredicate(
+                    newLeft, newRight, orPredicate.Comments.Clone());
+                _stack.Push(newPredicate);
+            }
         }
 
         /// <summary>
@@ -531,6 +587,24 @@ namespace MiniSqlParser
         /// <param name="predicate">Predicate</param>
         public override void VisitAfter(LikePredicate predicate)
         {
+            Expr newEscape = null;
+            if (predicate.Escape != null)
+                newEscape = (Expr)_stack.Pop();
+            Expr newPattern = (Expr)_stack.Pop();
+            Expr newOperand = (Expr)_stack.Pop();
+
+            if (predicate.Operand == newOperand &&
+                predicate.Pattern == newPattern &&
+                predicate.Escape == newEscape)
+            {
+                _stack.Push(predicate);
+            }
+            else
+            {
+                LikePredicate newPredicate = new LikePredicate(newOperand, predicate.Not,
+                    predicate.Operator, newPattern, newEscape, predicate.Comments.Clone());
+                _stack.Push(newPredicate);
+            }
         }
 
         /// <summary>
@@ -539,6 +613,16 @@ namespace MiniSqlParser
         /// <param name="predicate">Predicate</param>
         public override void VisitAfter(IsNullPredicate predicate)
         {
+            Expr newOperand = (Expr)_stack.Pop();
+            if (predicate.Operand == newOperand)
+            {
+                _stack.Push(predicate);
+            }
+            else
+            {
+                IsNullPredicate newNode = new IsNullPredicate(newOperand, predicate.Not, predicate.Comments.Clone());
+                _stack.Push(newNode);
+            }
         }
 
         /// <summary>
@@ -547,6 +631,18 @@ namespace MiniSqlParser
         /// <param name="predicate">Predicate</param>
         public override void VisitAfter(IsPredicate predicate)
         {
+            Expr newRight = (Expr)_stack.Pop();
+            Expr newLeft = (Expr)_stack.Pop();
+            if (predicate.Left == newLeft && predicate.Right == newRight)
+            {
+                _stack.Push(predicate);
+            }
+            else
+            {
+                IsPredicate newPredicate = new IsPredicate(
+                    newLeft, predicate.Not, newRight, predicate.Comments.Clone());
+                _stack.Push(newPredicate);
+            }
         }
 
         /// <summary>
@@ -555,6 +651,21 @@ namespace MiniSqlParser
         /// <param name="predicate">Predicate</param>
         public override void VisitAfter(BetweenPredicate predicate)
         {
+            Expr newTo = (Expr)_stack.Pop();
+            Expr newFrom = (Expr)_stack.Pop();
+            Expr newOperand = (Expr)_stack.Pop();
+            if (predicate.Operand == newOperand &&
+                predicate.From == newFrom &&
+                predicate.To == newTo)
+            {
+                _stack.Push(predicate);
+            }
+            else
+            {
+                BetweenPredicate newPredicate = new BetweenPredicate(newOperand,
+                    predicate.Not, newFrom, newTo, predicate.Comments.Clone());
+                _stack.Push(newPredicate);
+            }
         }
 
         /// <summary>
@@ -563,6 +674,20 @@ namespace MiniSqlParser
         /// <param name="predicate">Predicate</param>
         public override void VisitAfter(InPredicate predicate)
         {
+            Exprs newOperands = null;
+            if (predicate.Operands != null)
+                newOperands = (Exprs)_stack.Pop();
+            Expr newOperand = (Expr)_stack.Pop();
+            if (predicate.Operand == newOperand && predicate.Operands == newOperands)
+            {
+                _stack.Push(predicate);
+            }
+            else
+            {
+                InPredicate newPredicate = new InPredicate(
+                    newOperand, predicate.Not, newOperands, predicate.Comments.Clone());
+                _stack.Push(newPredicate);
+            }
         }
 
         /// <summary>
@@ -571,6 +696,18 @@ namespace MiniSqlParser
         /// <param name="predicate">Predicate</param>
         public override void VisitAfter(SubQueryPredicate predicate)
         {
+            IQuery newQuery = (IQuery)_stack.Pop();
+            Expr newOperand = (Expr)_stack.Pop();
+            if (predicate.Operand == newOperand && predicate.Query == newQuery)
+            {
+                _stack.Push(predicate);
+            }
+            else
+            {
+                SubQueryPredicate newPredicate = new SubQueryPredicate(newOperand, predicate.Not,
+                    predicate.Operator, predicate.Quantifier, newQuery, predicate.Comments.Clone());
+                _stack.Push(newPredicate);
+            }
         }
 
         /// <summary>
@@ -579,6 +716,16 @@ namespace MiniSqlParser
         /// <param name="predicate">Predicate</param>
         public override void VisitAfter(ExistsPredicate predicate)
         {
+            IQuery newOperand = (IQuery)_stack.Pop();
+            if (predicate.Query == newOperand)
+            {
+                _stack.Push(predicate);
+            }
+            else
+            {
+                ExistsPredicate newNode = new ExistsPredicate(newOperand, predicate.Comments.Clone());
+                _stack.Push(newNode);
+            }
         }
 
         /// <summary>
@@ -587,6 +734,16 @@ namespace MiniSqlParser
         /// <param name="predicate">Predicate</param>
         public override void VisitAfter(CollatePredicate predicate)
         {
+            Predicate newOperand = (Predicate)_stack.Pop();
+            if (predicate.Operand == newOperand)
+            {
+                _stack.Push(predicate);
+            }
+            else
+            {
+                CollatePredicate newNode = new CollatePredicate(newOperand, predicate.Collation, predicate.Comments.Clone());
+                _stack.Push(newNode);
+            }
         }
 
         /// <summary>
@@ -595,11 +752,73 @@ namespace MiniSqlParser
         /// <param name="predicate">Predicate</param>
         public override void VisitAfter(BracketedPredicate predicate)
         {
+            Predicate newOperand = (Predicate)_stack.Pop();
+            if (predicate.Operand == newOperand)
+            {
+                _stack.Push(predicate);
+            }
+            else
+            {
+                BracketedPredicate newNode = new BracketedPredicate(newOperand, predicate.Comments.Clone());
+                _stack.Push(newNode);
+            }
         }
 
         #endregion
 
         #region Other
+
+        /// <summary>
+        /// Visit a Table source
+        /// </summary>
+        /// <param name="table">Table</param>
+        public override void Visit(Table table)
+        {
+            _stack.Push(table);
+        }
+
+        /// <summary>
+        /// Visit a TableWildcard result column
+        /// </summary>
+        /// <param name="wildcard">Example: 'T.*'</param>
+        public override void Visit(TableWildcard wildcard)
+        {
+            _stack.Push(wildcard);
+        }
+
+        /// <summary>
+        /// Visit an UnqualifiedColumnName
+        /// </summary>
+        /// <param name="column">UnqualifiedColumnName</param>
+        public override void Visit(UnqualifiedColumnName column)
+        {
+            _stack.Push(column);
+        }
+
+        /// <summary>
+        /// Visit an Arguments list after visiting any child expressions
+        /// </summary>
+        /// <param name="arguments">Example: 'F(a, @p)'</param>
+        public override void VisitAfter(Arguments arguments)
+        {
+            bool matched = true;
+            List<Argument> newArguments = new List<Argument>();
+            for (int i = arguments.Count - 1; i >= 0; i--)
+            {
+                Argument newArgument = (Argument)_stack.Pop();
+                newArguments.Insert(0, newArgument);
+                matched = matched && ((object)arguments[i] == (object)newArgument);
+            }
+
+            if (matched)
+            {
+                _stack.Push(arguments);
+            }
+            else
+            {
+                _stack.Push(new Arguments(newArguments, arguments.Comments.Clone()));
+            }
+        }
 
         #region Query clauses
         /// <summary>
@@ -608,6 +827,28 @@ namespace MiniSqlParser
         /// <param name="compoundQuery">Query</param>
         public override void VisitAfter(CompoundQueryClause compoundQuery)
         {
+            ILimitClause newLimit = null;
+            if (compoundQuery.Limit != null)
+                newLimit = (ILimitClause)_stack.Pop();
+            OrderBy newOrderBy = null;
+            if (compoundQuery.OrderBy != null)
+                newOrderBy = (OrderBy)_stack.Pop();
+            IQuery newRight = (IQuery)_stack.Pop();
+            IQuery newLeft = (IQuery)_stack.Pop();
+
+            if (compoundQuery.Left == newLeft &&
+                compoundQuery.Right == newRight &&
+                compoundQuery.OrderBy == newOrderBy &&
+                compoundQuery.Limit == newLimit)
+            {
+                _stack.Push(compoundQuery);
+            }
+            else
+            {
+                CompoundQueryClause newQuery = new CompoundQueryClause(newLeft, compoundQuery.Operator,
+                    newRight, newOrderBy, newLimit, compoundQuery.Comments.Clone());
+                _stack.Push(newQuery);
+            }
         }
 
         /// <summary>
@@ -616,6 +857,26 @@ namespace MiniSqlParser
         /// <param name="bracketedQuery">Query</param>
         public override void VisitAfter(BracketedQueryClause bracketedQuery)
         {
+            ILimitClause newLimit = null;
+            if (bracketedQuery.Limit != null)
+                newLimit = (ILimitClause)_stack.Pop();
+            OrderBy newOrderBy = null;
+            if (bracketedQuery.OrderBy != null)
+                newOrderBy = (OrderBy)_stack.Pop();
+            IQuery newOperand = (IQuery)_stack.Pop();
+
+            if (bracketedQuery.Operand == newOperand &&
+                bracketedQuery.OrderBy == newOrderBy &&
+                bracketedQuery.Limit == newLimit)
+            {
+                _stack.Push(bracketedQuery);
+            }
+            else
+            {
+                BracketedQueryClause newQuery = new BracketedQueryClause(newOperand,
+                    newOrderBy, newLimit, bracketedQuery.Comments.Clone());
+                _stack.Push(newQuery);
+            }
         }
 
         /// <summary>
@@ -624,9 +885,105 @@ namespace MiniSqlParser
         /// <param name="query">Query</param>
         public override void VisitAfter(SingleQueryClause query)
         {
+            // The optional parts are popped in the reverse of their visit order, each only when
+            // the source query has it.
+            ILimitClause newLimit = null;
+            if (query.Limit != null)
+                newLimit = (ILimitClause)_stack.Pop();
+            OrderBy newOrderBy = null;
+            if (query.OrderBy != null)
+                newOrderBy = (OrderBy)_stack.Pop();
+            Predicate newHaving = null;
+            if (query.Having != null)
+                newHaving = (Predicate)_stack.Pop();
+            GroupBy newGroupBy = null;
+            if (query.GroupBy != null)
+                newGroupBy = (GroupBy)_stack.Pop();
+            Predicate newWhere = null;
+            if (query.Where != null)
+                newWhere = (Predicate)_stack.Pop();
+            IFromSource newFrom = null;
+            if (query.From != null)
+                newFrom = (IFromSource)_stack.Pop();
+            ResultColumns newResults = (ResultColumns)_stack.Pop();
+            Expr newTop = null;
+            if (query.Top != null)
+                newTop = (Expr)_stack.Pop();
+
+            if (query.Top == newTop &&
+                query.Results == newResults &&
+                query.From == newFrom &&
+                query.Where == newWhere &&
+                query.GroupBy == newGroupBy &&
+                query.Having == newHaving &&
+                query.OrderBy == newOrderBy &&
+                query.Limit == newLimit)
+            {
+                _stack.Push(query);
+            }
+            else
+            {
+                SingleQueryClause newQuery = new SingleQueryClause(query.Quantifier, newTop,
+                    query.TopPercent, query.TopWithTies, newResults, newFrom, newWhere, newGroupBy,
+                    newHaving, newOrderBy, newLimit, query.Comments.Clone());
+                _stack.Push(newQuery);
+            }
         }
 
         #endregion
+
+        /// <summary>
+        /// Visit a ValueQueryClause query clause, after visiting any child expressions
+        /// </summary>
+        /// <param name="valueQuery">Example: 'VALUES (1, @p)'</param>
+        public override void VisitAfter(ValueQueryClause valueQuery)
+        {
+            ILimitClause newLimit = null;
+            if (valueQuery.Limit != null)
+                newLimit = (ILimitClause)_stack.Pop();
+            OrderBy newOrderBy = null;
+            if (valueQuery.OrderBy != null)
+                newOrderBy = (OrderBy)_stack.Pop();
+            Values newValues = (Values)_stack.Pop();
+
+            if (valueQuery.Values == newValues &&
+                valueQuery.OrderBy == newOrderBy &&
+                valueQuery.Limit == newLimit)
+            {
+                _stack.Push(valueQuery);
+            }
+            else
+            {
+                ValueQueryClause newQuery = new ValueQueryClause(newValues,
+                    newOrderBy, newLimit, valueQuery.Comments.Clone());
+                _stack.Push(newQuery);
+            }
+        }
+
+        /// <summary>
+        /// Visit the rows of VALUES after visiting any child expressions
+        /// </summary>
+        /// <param name="values">Example: 'VALUES (1, 2), (3, @p)'</param>
+        public override void VisitAfter(Values values)
+        {
+            bool matched = true;
+            List<Exprs> newRows = new List<Exprs>();
+            for (int i = values.Count - 1; i >= 0; i--)
+            {
+                Exprs newRow = (Exprs)_stack.Pop();
+                newRows.Insert(0, newRow);
+                matched = matched && ((object)values[i] == (object)newRow);
+            }
+
+            if (matched)
+            {
+                _stack.Push(values);
+            }
+            else
+            {
+                _stack.Push(new Values(newRows, values.Comments.Clone()));
+            }
+        }
 
         /// <summary>
         /// Visit a ResultColumns expression after visiting any child expressions
@@ -634,6 +991,23 @@ namespace MiniSqlParser
         /// <param name="resultColumns">ResultColumns</param>
         public override void VisitAfter(ResultColumns resultColumns)
         {
+            bool matched = true;
+            List<ResultColumn> newItems = new List<ResultColumn>();
+            for (int i = resultColumns.Count - 1; i >= 0; i--)
+            {
+                ResultColumn newItem = (ResultColumn)_stack.Pop();
+                newItems.Insert(0, newItem);
+                matched = matched && ((object)resultColumns[i] == (object)newItem);
+            }
+
+            if (matched)
+            {
+                _stack.Push(resultColumns);
+            }
+            else
+            {
+                _stack.Push(new ResultColumns(newItems, resultColumns.Comments.Clone()));
+            }
         }
 
         /// <summary>
@@ -642,6 +1016,16 @@ namespace MiniSqlParser
         /// <param name="resultExpr">ResultExpr</param>
         public override void VisitAfter(ResultExpr resultExpr)
         {
+            Expr newOperand = (Expr)_stack.Pop();
+            if (resultExpr.Value == newOperand)
+            {
+                _stack.Push(resultExpr);
+            }
+            else
+            {
+                ResultExpr newNode = new ResultExpr(newOperand, resultExpr.HasAs, resultExpr.AliasName, resultExpr.Comments.Clone());
+                _stack.Push(newNode);
+            }
         }
 
         /// <summary>
@@ -650,6 +1034,23 @@ namespace MiniSqlParser
         /// <param name="columns">UnqualifiedColumnNames</param>
         public override void VisitAfter(UnqualifiedColumnNames columns)
         {
+            bool matched = true;
+            List<UnqualifiedColumnName> newItems = new List<UnqualifiedColumnName>();
+            for (int i = columns.Count - 1; i >= 0; i--)
+            {
+                UnqualifiedColumnName newItem = (UnqualifiedColumnName)_stack.Pop();
+                newItems.Insert(0, newItem);
+                matched = matched && ((object)columns[i] == (object)newItem);
+            }
+
+            if (matched)
+            {
+                _stack.Push(columns);
+            }
+            else
+            {
+                _stack.Push(new UnqualifiedColumnNames(newItems, columns.Comments.Clone()));
+            }
         }
 
         /// <summary>
@@ -696,6 +1097,28 @@ namespace MiniSqlParser
         /// <param name="joinSource">Example: 'SELECT * FROM A INNER JOIN B'</param>
         public override void VisitAfter(JoinSource joinSource)
         {
+            UnqualifiedColumnNames newUsing = null;
+            if (joinSource.UsingConstraint != null)
+                newUsing = (UnqualifiedColumnNames)_stack.Pop();
+            Predicate newConstraint = null;
+            if (joinSource.Constraint != null)
+                newConstraint = (Predicate)_stack.Pop();
+            IFromSource newRight = (IFromSource)_stack.Pop();
+            IFromSource newLeft = (IFromSource)_stack.Pop();
+
+            if (joinSource.Left == newLeft &&
+                joinSource.Right == newRight &&
+                joinSource.Constraint == newConstraint &&
+                joinSource.UsingConstraint == newUsing)
+            {
+                _stack.Push(joinSource);
+            }
+            else
+            {
+                JoinSource newSource = new JoinSource(newLeft, joinSource.JoinOperator, newRight,
+                    newConstraint, newUsing, joinSource.Comments.Clone());
+                _stack.Push(newSource);
+            }
         }
 
         /// <summary>
@@ -704,6 +1127,18 @@ namespace MiniSqlParser
         /// <param name="commaJoinSource">Example: 'SELECT * FROM A, B'</param>
         public override void VisitAfter(CommaJoinSource commaJoinSource)
         {
+            IFromSource newRight = (IFromSource)_stack.Pop();
+            IFromSource newLeft = (IFromSource)_stack.Pop();
+            if (commaJoinSource.Left == newLeft && commaJoinSource.Right == newRight)
+            {
+                _stack.Push(commaJoinSource);
+            }
+            else
+            {
+                CommaJoinSource newSource = new CommaJoinSource(
+                    newLeft, newRight, commaJoinSource.Comments.Clone());
+                _stack.Push(newSource);
+            }
         }
 
         /// <summary>
@@ -712,6 +1147,20 @@ namespace MiniSqlParser
         /// <param name="aliasedQuery">AliasedQuery</param>
         public override void VisitAfter(AliasedQuery aliasedQuery)
         {
+            UnqualifiedColumnNames newColumnAliases = null;
+            if (aliasedQuery.ColumnAliases != null)
+                newColumnAliases = (UnqualifiedColumnNames)_stack.Pop();
+            IQuery newQuery = (IQuery)_stack.Pop();
+            if (aliasedQuery.Query == newQuery && aliasedQuery.ColumnAliases == newColumnAliases)
+            {
+                _stack.Push(aliasedQuery);
+            }
+            else
+            {
+                AliasedQuery newSource = new AliasedQuery(newQuery, aliasedQuery.HasAs,
+                    aliasedQuery.AliasName, newColumnAliases, aliasedQuery.Comments.Clone());
+                _stack.Push(newSource);
+            }
         }
 
         /// <summary>
@@ -721,6 +1170,16 @@ namespace MiniSqlParser
         /// <param name="bracketedSource">BracketedSource</param>
         public override void VisitAfter(BracketedSource bracketedSource)
         {
+            IFromSource newOperand = (IFromSource)_stack.Pop();
+            if (bracketedSource.Operand == newOperand)
+            {
+                _stack.Push(bracketedSource);
+            }
+            else
+            {
+                BracketedSource newNode = new BracketedSource(newOperand, bracketedSource.Comments.Clone());
+                _stack.Push(newNode);
+            }
         }
 
         /// <summary>
@@ -729,6 +1188,23 @@ namespace MiniSqlParser
         /// <param name="groupBy">Example: column names</param>
         public override void VisitAfter(GroupBy groupBy)
         {
+            bool matched = true;
+            List<Expr> newItems = new List<Expr>();
+            for (int i = groupBy.Count - 1; i >= 0; i--)
+            {
+                Expr newItem = (Expr)_stack.Pop();
+                newItems.Insert(0, newItem);
+                matched = matched && ((object)groupBy[i] == (object)newItem);
+            }
+
+            if (matched)
+            {
+                _stack.Push(groupBy);
+            }
+            else
+            {
+                _stack.Push(new GroupBy(newItems, groupBy.Comments.Clone()));
+            }
         }
 
         /// <summary>
@@ -737,6 +1213,23 @@ namespace MiniSqlParser
         /// <param name="orderBy">Example: 'col1 DESC, col2 ASC'</param>
         public override void VisitAfter(OrderBy orderBy)
         {
+            bool matched = true;
+            List<OrderingTerm> newItems = new List<OrderingTerm>();
+            for (int i = orderBy.Count - 1; i >= 0; i--)
+            {
+                OrderingTerm newItem = (OrderingTerm)_stack.Pop();
+                newItems.Insert(0, newItem);
+                matched = matched && ((object)orderBy[i] == (object)newItem);
+            }
+
+            if (matched)
+            {
+                _stack.Push(orderBy);
+            }
+            else
+            {
+                _stack.Push(new OrderBy(newItems, orderBy.Comments.Clone()));
+            }
         }
 
         /// <summary>
@@ -745,6 +1238,16 @@ namespace MiniSqlParser
         /// <param name="orderingTerm">Example: 'col1 DESC'</param>
         public override void VisitAfter(OrderingTerm orderingTerm)
         {
+            Expr newOperand = (Expr)_stack.Pop();
+            if (orderingTerm.Term == newOperand)
+            {
+                _stack.Push(orderingTerm);
+            }
+            else
+            {
+                OrderingTerm newNode = new OrderingTerm(newOperand, orderingTerm.Collation, orderingTerm.Direction, orderingTerm.NullsOrder, orderingTerm.Comments.Clone());
+                _stack.Push(newNode);
+            }
         }
 
         /// <summary>
@@ -753,6 +1256,23 @@ namespace MiniSqlParser
         /// <param name="partitionBy">PartitionBy</param>
         public override void VisitAfter(PartitionBy partitionBy)
         {
+            bool matched = true;
+            List<PartitioningTerm> newItems = new List<PartitioningTerm>();
+            for (int i = partitionBy.Count - 1; i >= 0; i--)
+            {
+                PartitioningTerm newItem = (PartitioningTerm)_stack.Pop();
+                newItems.Insert(0, newItem);
+                matched = matched && ((object)partitionBy[i] == (object)newItem);
+            }
+
+            if (matched)
+            {
+                _stack.Push(partitionBy);
+            }
+            else
+            {
+                _stack.Push(new PartitionBy(newItems, partitionBy.Comments.Clone()));
+            }
         }
 
         /// <summary>
@@ -761,6 +1281,16 @@ namespace MiniSqlParser
         /// <param name="partitioningTerm">PartitioningTerm</param>
         public override void VisitAfter(PartitioningTerm partitioningTerm)
         {
+            Expr newOperand = (Expr)_stack.Pop();
+            if (partitioningTerm.Term == newOperand)
+            {
+                _stack.Push(partitioningTerm);
+            }
+            else
+            {
+                PartitioningTerm newNode = new PartitioningTerm(newOperand, partitioningTerm.Collation, partitioningTerm.Comments.Clone());
+                _stack.Push(newNode);
+            }
         }
 
         /// <summary>
@@ -769,6 +1299,44 @@ namespace MiniSqlParser
         /// <param name="iLimitClause">ILimitClause</param>
         public override void VisitAfter(ILimitClause iLimitClause)
         {
+            if (iLimitClause is LimitClause limit)
+            {
+                // The two counts were visited in source order: offset first in LIMIT m, n.
+                Expr newSecond = null;
+                if (limit.OffsetSeparatorIsComma || limit.Offset != null)
+                    newSecond = (Expr)_stack.Pop();
+                Expr newFirst = (Expr)_stack.Pop();
+                Expr newOffset = limit.OffsetSeparatorIsComma ? newFirst : newSecond;
+                Expr newLimit = limit.OffsetSeparatorIsComma ? newSecond : newFirst;
+                if (limit.Offset == newOffset && limit.Limit == newLimit)
+                {
+                    _stack.Push(limit);
+                }
+                else
+                {
+                    _stack.Push(new LimitClause(newOffset, newLimit,
+                        limit.OffsetSeparatorIsComma, limit.Comments.Clone()));
+                }
+            }
+            else
+            {
+                OffsetFetchClause offsetFetch = (OffsetFetchClause)iLimitClause;
+                Expr newFetch = null;
+                if (offsetFetch.Fetch != null)
+                    newFetch = (Expr)_stack.Pop();
+                Expr newOffset = null;
+                if (offsetFetch.Offset != null)
+                    newOffset = (Expr)_stack.Pop();
+                if (offsetFetch.Offset == newOffset && offsetFetch.Fetch == newFetch)
+                {
+                    _stack.Push(offsetFetch);
+                }
+                else
+                {
+                    _stack.Push(new OffsetFetchClause(newOffset, offsetFetch.HasFetch, newFetch,
+                        offsetFetch.FetchPercent, offsetFetch.WithTies, offsetFetch.Comments.Clone()));
+                }
+            }
         }
 
         /// <summary>
@@ -777,10 +1345,25 @@ namespace MiniSqlParser
         /// <param name="pragmaStmt">pragmaStmt</param>
         public override void VisitAfter(SqlitePragmaStmt pragmaStmt)
         {
+            // The table is a leaf and comes back as the same instance, so the statement is shared.
+            _stack.Pop();
+            _stack.Push(pragmaStmt);
         }
 
         #endregion
         #endregion
+        #endregion
+
+        #region Properties
+
+        /// <summary>
+        /// The clone of the visited node, once the visit is over
+        /// </summary>
+        public INode Result
+        {
+            get { return _stack.Count > 0 ? _stack.Peek() : null; }
+        }
+
         #endregion
 
         #region Fields
