@@ -61,6 +61,25 @@ namespace MiniSqlParser
             NewLine();
         }
 
+        private void Clause(string keyword)
+        {
+            NewLine();
+            Append(keyword + " ");
+        }
+
+        // A subquery starts a line of its own, indented, where an ORDER BY is the query's.
+        private void OpenSubquery()
+        {
+            _inWindow.Push(false);
+            Indent();
+        }
+
+        private void CloseSubquery()
+        {
+            _inWindow.Pop();
+            Outdent();
+        }
+
         private void AppendComments(INode node)
         {
             foreach (var comment in node.Comments)
@@ -244,13 +263,11 @@ namespace MiniSqlParser
         public override void Visit(SubQueryExp expr)
         {
             Append("(");
-            _inWindow.Push(false);
-            Indent();
+            OpenSubquery();
         }
         public override void VisitAfter(SubQueryExp expr)
         {
-            _inWindow.Pop();
-            Outdent();
+            CloseSubquery();
             Append(")");
             AppendComments(expr);
         }
@@ -322,13 +339,11 @@ namespace MiniSqlParser
             Append(predicate.Quantifier == null
                 ? " " + Not(predicate.Not) + "IN ("
                 : " " + predicate.Operator + " " + predicate.Quantifier + " (");
-            _inWindow.Push(false);
-            Indent();
+            OpenSubquery();
         }
         public override void VisitAfter(SubQueryPredicate predicate)
         {
-            _inWindow.Pop();
-            Outdent();
+            CloseSubquery();
             Append(")");
             AppendComments(predicate);
         }
@@ -336,13 +351,11 @@ namespace MiniSqlParser
         public override void Visit(ExistsPredicate predicate)
         {
             Append("EXISTS (");
-            _inWindow.Push(false);
-            Indent();
+            OpenSubquery();
         }
         public override void VisitAfter(ExistsPredicate predicate)
         {
-            _inWindow.Pop();
-            Outdent();
+            CloseSubquery();
             Append(")");
             AppendComments(predicate);
         }
@@ -362,21 +375,9 @@ namespace MiniSqlParser
                 Append((query.TopPercent ? " PERCENT" : "") + (query.TopWithTies ? " WITH TIES" : "") + " ");
             }
         }
-        public override void VisitOnFrom(SingleQueryClause query)
-        {
-            NewLine();
-            Append("FROM ");
-        }
-        public override void VisitOnWhere(SingleQueryClause query)
-        {
-            NewLine();
-            Append("WHERE ");
-        }
-        public override void VisitOnHaving(SingleQueryClause query)
-        {
-            NewLine();
-            Append("HAVING ");
-        }
+        public override void VisitOnFrom(SingleQueryClause query) => Clause("FROM");
+        public override void VisitOnWhere(SingleQueryClause query) => Clause("WHERE");
+        public override void VisitOnHaving(SingleQueryClause query) => Clause("HAVING");
         public override void VisitAfter(SingleQueryClause query) => AppendComments(query);
 
         public override void VisitOnOperator(CompoundQueryClause query)
@@ -407,13 +408,11 @@ namespace MiniSqlParser
         public override void Visit(AliasedQuery source)
         {
             Append("(");
-            _inWindow.Push(false);
-            Indent();
+            OpenSubquery();
         }
         public override void VisitOnAlias(AliasedQuery source)
         {
-            _inWindow.Pop();
-            Outdent();
+            CloseSubquery();
             Append(")" + Alias(source.HasAs, source.AliasName));
         }
         public override void VisitAfter(AliasedQuery source) => AppendComments(source);
@@ -473,11 +472,7 @@ namespace MiniSqlParser
         public override void VisitOnSeparator(ColumnNames columns, int offset) => Append(", ");
         public override void VisitAfter(ColumnNames columns) => AppendComments(columns);
 
-        public override void Visit(GroupBy groupBy)
-        {
-            NewLine();
-            Append("GROUP BY ");
-        }
+        public override void Visit(GroupBy groupBy) => Clause("GROUP BY");
         public override void VisitOnSeparator(GroupBy groupBy, int offset) => Append(", ");
         public override void VisitAfter(GroupBy groupBy) => AppendComments(groupBy);
 
@@ -514,11 +509,7 @@ namespace MiniSqlParser
             AppendComments(term);
         }
 
-        public override void Visit(LimitClause limit)
-        {
-            NewLine();
-            Append("LIMIT ");
-        }
+        public override void Visit(LimitClause limit) => Clause("LIMIT");
         public override void VisitOnOffset(LimitClause limit) => Append(limit.OffsetSeparatorIsComma ? ", " : " OFFSET ");
 
         public override void Visit(OffsetFetchClause limit)
@@ -571,13 +562,11 @@ namespace MiniSqlParser
         public override void VisitOnAs(WithDefinition definition)
         {
             Append(" AS (");
-            _inWindow.Push(false);
-            Indent();
+            OpenSubquery();
         }
         public override void VisitAfter(WithDefinition definition)
         {
-            _inWindow.Pop();
-            Outdent();
+            CloseSubquery();
             Append(")");
             AppendComments(definition);
         }
@@ -600,34 +589,14 @@ namespace MiniSqlParser
         public override void VisitAfter(Assignments assignments) => AppendComments(assignments);
 
         public override void VisitOnUpdate(UpdateStmt stmt) => Append("UPDATE ");
-        public override void VisitOnSet(UpdateStmt stmt)
-        {
-            NewLine();
-            Append("SET ");
-        }
-        public override void VisitOnFrom(UpdateStmt stmt)
-        {
-            NewLine();
-            Append("FROM ");
-        }
-        public override void VisitOnWhere(UpdateStmt stmt)
-        {
-            NewLine();
-            Append("WHERE ");
-        }
+        public override void VisitOnSet(UpdateStmt stmt) => Clause("SET");
+        public override void VisitOnFrom(UpdateStmt stmt) => Clause("FROM");
+        public override void VisitOnWhere(UpdateStmt stmt) => Clause("WHERE");
         public override void VisitAfter(UpdateStmt stmt) => AppendComments(stmt);
 
         public override void VisitOnDelete(DeleteStmt stmt) => Append("DELETE " + (stmt.HasFromKeyword ? "FROM " : ""));
-        public override void VisitOnFrom(DeleteStmt stmt)
-        {
-            NewLine();
-            Append("FROM ");
-        }
-        public override void VisitOnWhere(DeleteStmt stmt)
-        {
-            NewLine();
-            Append("WHERE ");
-        }
+        public override void VisitOnFrom(DeleteStmt stmt) => Clause("FROM");
+        public override void VisitOnWhere(DeleteStmt stmt) => Clause("WHERE");
         public override void VisitAfter(DeleteStmt stmt) => AppendComments(stmt);
 
         public override void VisitOnInsert(InsertStmt stmt)
@@ -655,19 +624,11 @@ namespace MiniSqlParser
         public override void VisitAfter(OnConflictClause clause) => AppendComments(clause);
 
         public override void VisitOnMerge(MergeStmt stmt) => Append("MERGE " + (stmt.HasIntoKeyword ? "INTO " : ""));
-        public override void VisitOnUsing(MergeStmt stmt)
-        {
-            NewLine();
-            Append("USING ");
-        }
+        public override void VisitOnUsing(MergeStmt stmt) => Clause("USING");
         public override void VisitOnOn(MergeStmt stmt) => Append(" ON ");
         public override void VisitAfter(MergeStmt stmt) => AppendComments(stmt);
 
-        public override void Visit(MergeUpdateClause clause)
-        {
-            NewLine();
-            Append("WHEN MATCHED THEN UPDATE SET ");
-        }
+        public override void Visit(MergeUpdateClause clause) => Clause("WHEN MATCHED THEN UPDATE SET");
         public override void VisitOnWhere(MergeUpdateClause clause) => Append(" WHERE ");
         public override void VisitAfter(MergeUpdateClause clause) => AppendComments(clause);
 
