@@ -67,9 +67,11 @@ namespace MiniSqlParser
             Append(keyword + " ");
         }
 
-        // A subquery starts a line of its own, indented, where an ORDER BY is the query's.
-        private void OpenSubquery()
+        // A subquery opens a bracket and starts a line of its own, indented, where an ORDER BY is
+        // the query's.
+        private void OpenSubquery(string opening)
         {
+            Append(opening + "(");
             _inWindow.Push(false);
             Indent();
         }
@@ -78,6 +80,7 @@ namespace MiniSqlParser
         {
             _inWindow.Pop();
             Outdent();
+            Append(")");
         }
 
         private void AppendComments(INode node)
@@ -262,13 +265,11 @@ namespace MiniSqlParser
 
         public override void Visit(SubQueryExp expr)
         {
-            Append("(");
-            OpenSubquery();
+            OpenSubquery("");
         }
         public override void VisitAfter(SubQueryExp expr)
         {
             CloseSubquery();
-            Append(")");
             AppendComments(expr);
         }
 
@@ -336,27 +337,23 @@ namespace MiniSqlParser
 
         public override void VisitOnOperator(SubQueryPredicate predicate)
         {
-            Append(predicate.Quantifier == null
-                ? " " + Not(predicate.Not) + "IN ("
-                : " " + predicate.Operator + " " + predicate.Quantifier + " (");
-            OpenSubquery();
+            OpenSubquery(predicate.Quantifier == null
+                ? " " + Not(predicate.Not) + "IN "
+                : " " + predicate.Operator + " " + predicate.Quantifier + " ");
         }
         public override void VisitAfter(SubQueryPredicate predicate)
         {
             CloseSubquery();
-            Append(")");
             AppendComments(predicate);
         }
 
         public override void Visit(ExistsPredicate predicate)
         {
-            Append("EXISTS (");
-            OpenSubquery();
+            OpenSubquery("EXISTS ");
         }
         public override void VisitAfter(ExistsPredicate predicate)
         {
             CloseSubquery();
-            Append(")");
             AppendComments(predicate);
         }
 
@@ -407,13 +404,12 @@ namespace MiniSqlParser
 
         public override void Visit(AliasedQuery source)
         {
-            Append("(");
-            OpenSubquery();
+            OpenSubquery("");
         }
         public override void VisitOnAlias(AliasedQuery source)
         {
             CloseSubquery();
-            Append(")" + Alias(source.HasAs, source.AliasName));
+            Append(Alias(source.HasAs, source.AliasName));
         }
         public override void VisitAfter(AliasedQuery source) => AppendComments(source);
 
@@ -561,13 +557,11 @@ namespace MiniSqlParser
 
         public override void VisitOnAs(WithDefinition definition)
         {
-            Append(" AS (");
-            OpenSubquery();
+            OpenSubquery(" AS ");
         }
         public override void VisitAfter(WithDefinition definition)
         {
             CloseSubquery();
-            Append(")");
             AppendComments(definition);
         }
 
