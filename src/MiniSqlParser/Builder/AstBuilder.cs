@@ -20,11 +20,13 @@ namespace MiniSqlParser
         private readonly BufferedTokenStream _tokens;
         private readonly Stack<INode> _stack = new Stack<INode>();
         private readonly Stack<int> _marks = new Stack<int>();
-        private readonly HashSet<int> _takenComments = new HashSet<int>();
+        // The comments that no node has taken yet, in source order.
+        private readonly List<IToken> _comments;
 
         public AstBuilder(BufferedTokenStream tokens)
         {
             _tokens = tokens;
+            _comments = tokens.GetTokens().Where(t => t.Channel == CommentsChannel).ToList();
         }
 
         /// <summary>
@@ -78,17 +80,17 @@ namespace MiniSqlParser
             {
                 return comments;
             }
-            for (int i = context.Start.TokenIndex; i < _tokens.Size; i++)
+            // The node holds the comments within its tokens and those up to the next token.
+            int end = context.Stop.TokenIndex + 1;
+            while (end < _tokens.Size && _tokens.Get(end).Channel != TokenConstants.DefaultChannel)
             {
-                var token = _tokens.Get(i);
-                if (i > context.Stop.TokenIndex && token.Channel == TokenConstants.DefaultChannel)
-                {
-                    break;
-                }
-                if (token.Channel == CommentsChannel && _takenComments.Add(i))
-                {
-                    comments.Add(token.Text);
-                }
+                end++;
+            }
+            var taken = _comments.Where(t => t.TokenIndex >= context.Start.TokenIndex && t.TokenIndex < end).ToList();
+            foreach (var token in taken)
+            {
+                comments.Add(token.Text);
+                _comments.Remove(token);
             }
             return comments;
         }
@@ -168,13 +170,8 @@ namespace MiniSqlParser
         {
             var children = Pop();
             Result = children.Next<INode>();
-            for (int i = 0; i < _tokens.Size; i++)
-            {
-                if (_tokens.Get(i).Channel == CommentsChannel && _takenComments.Add(i))
-                {
-                    Result.Comments.Add(_tokens.Get(i).Text);
-                }
-            }
+            Result.Comments.AddRange(_comments.Select(t => t.Text));
+            _comments.Clear();
         }
 
         public override void ExitStmts_root(P.Stmts_rootContext context) => ExitRoot();
