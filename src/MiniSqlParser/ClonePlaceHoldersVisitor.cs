@@ -405,28 +405,36 @@ namespace MiniSqlParser
             }
 
             List<Expr> newResults = new List<Expr>();
-            // There is one pop per result, taken from last to first, so the number of pops always
-            // equals Results.Count. Inserting at 0 keeps the results in source order.
+            List<Expr> newComparisons = new List<Expr>();
+            List<Predicate> newConditions = new List<Predicate>();
+            // Each WHEN pushed its comparison or condition and then its result, so from the last
+            // WHEN to the first its result comes off before its comparison or condition.
+            // Inserting at 0 keeps every list in source order.
             for (int i = expr.Results.Count - 1; i >= 0; i--)
             {
                 Expr newResult = (Expr)_stack.Pop();
                 newResults.Insert(0, newResult);
                 matched = matched && (expr.Results[i] == newResult);
-            }
 
-            // A simple CASE has a search expression followed by comparisons. A searched CASE has
-            // predicate conditions instead. The two forms leave different items on the stack and
-            // call different constructors.
-            if (expr.IsSimpleCase)
-            {
-                List<Expr> newComparisons = new List<Expr>();
-                for (int i = expr.Comparisons.Count - 1; i >= 0; i--)
+                // A simple CASE has a search expression followed by comparisons. A searched CASE has
+                // predicate conditions instead. The two forms leave different items on the stack and
+                // call different constructors.
+                if (expr.IsSimpleCase)
                 {
                     Expr newComparison = (Expr)_stack.Pop();
                     newComparisons.Insert(0, newComparison);
                     matched = matched && (expr.Comparisons[i] == newComparison);
                 }
+                else
+                {
+                    Predicate newCondition = (Predicate)_stack.Pop();
+                    newConditions.Insert(0, newCondition);
+                    matched = matched && (expr.Conditions[i] == newCondition);
+                }
+            }
 
+            if (expr.IsSimpleCase)
+            {
                 // The search expression was pushed before every comparison, so it is the last item
                 // popped for a simple CASE.
                 Expr newSearchExpr = (Expr)_stack.Pop();
@@ -444,14 +452,6 @@ namespace MiniSqlParser
             }
             else
             {
-                List<Predicate> newConditions = new List<Predicate>();
-                for (int i = expr.Conditions.Count - 1; i >= 0; i--)
-                {
-                    Predicate newCondition = (Predicate)_stack.Pop();
-                    newConditions.Insert(0, newCondition);
-                    matched = matched && (expr.Conditions[i] == newCondition);
-                }
-
                 if (matched)
                 {
                     _stack.Push(expr);

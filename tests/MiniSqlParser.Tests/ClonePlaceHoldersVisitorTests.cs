@@ -68,6 +68,17 @@ namespace MiniSqlParser.Tests
         }
 
         [Fact]
+        public void CaseWithSeveralWhensKeepsEachWhenInPlace()
+        {
+            var sql = "SELECT CASE a WHEN 1 THEN @x WHEN 2 THEN 'y' ELSE 'z' END, " +
+                      "CASE WHEN a = 1 THEN @x WHEN b = 2 THEN 'y' ELSE 'z' END\nFROM t";
+            var source = MiniSqlParserAST.CreateQuery(sql);
+            var clone = Clone(source);
+            Assert.NotSame(source, clone);
+            Assert.Equal(sql, Render(clone));
+        }
+
+        [Fact]
         public void TreeWithoutPlaceholdersIsSharedWhole()
         {
             var source = MiniSqlParserAST.CreateQuery(
