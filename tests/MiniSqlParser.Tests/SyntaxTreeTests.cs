@@ -75,6 +75,18 @@ namespace MiniSqlParser.Tests
             Assert.Equal(expected, Render(MiniSqlParserAST.CreateQuery(rendered, dbms)));
         }
 
+        [Theory]
+        [InlineData(DBMSType.Unknown, "-- report of sales\nselect a from t", "-- report of sales\nSELECT a\nFROM t")]
+        [InlineData(DBMSType.Oracle, "select /*+ index(t i) */ a from t", "SELECT /*+ index(t i) */ a\nFROM t")]
+        [InlineData(DBMSType.Unknown, "select a, -- first\nb -- second\nfrom t",
+            "SELECT a, -- first\nb -- second\nFROM t")]
+        public void CommentsComeOutBesideTheTokenTheyWereWrittenBeside(DBMSType dbms, string sql, string expected)
+        {
+            var rendered = Render(MiniSqlParserAST.CreateStmts(sql, dbms));
+            Assert.Equal(expected, rendered);
+            Assert.Equal(expected, Render(MiniSqlParserAST.CreateStmts(rendered, dbms)));
+        }
+
         [Fact]
         public void DialectQuotesAndLiteralsAreKeptAsWritten()
         {

@@ -10,8 +10,10 @@ namespace MiniSqlParser
 {
     /// <summary>
     /// Builds the syntax tree while a parse tree is walked: each rule that makes a node takes the
-    /// nodes its sub-rules left on a stack and pushes its own. Comments (channel 2) go to the
-    /// innermost node that holds them or that they follow.
+    /// nodes its sub-rules left on a stack and pushes its own. Comments (channel 2) are placed once
+    /// the walk is over, beside the token they were written beside: after the innermost node that
+    /// ends with the token before them when they stand on its line, else before the innermost node
+    /// that starts with the token after them, else beside the nearest node within the one holding them.
     /// </summary>
     internal class AstBuilder : MiniSqlParserBaseListener
     {
@@ -20,8 +22,11 @@ namespace MiniSqlParser
         private readonly BufferedTokenStream _tokens;
         private readonly Stack<INode> _stack = new Stack<INode>();
         private readonly Stack<int> _marks = new Stack<int>();
-        // The comments that no node has taken yet, in source order.
+        // The comment tokens, in source order.
         private readonly List<IToken> _comments;
+        // The comments of the nodes made so far, with the first and last token of their rules.
+        private readonly List<(int Start, int Stop, Comments Comments)> _owners =
+            new List<(int Start, int Stop, Comments Comments)>();
 
         public AstBuilder(BufferedTokenStream tokens)
         {
@@ -73,26 +78,56 @@ namespace MiniSqlParser
             _stack.Push(node);
         }
 
-        private Comments TakeComments(ParserRuleContext context)
+        /// <summary>
+        /// The comments of the node that the rule makes, filled by PlaceComments once the walk is over.
+        /// </summary>
+        private Comments TakeComments(ParserRuleContext context, Comments comments = null)
         {
-            var comments = new Comments();
-            if (context.Stop == null || context.Stop.TokenIndex < context.Start.TokenIndex)
+            comments = comments ?? new Comments();
+            if (context.Stop != null && context.Stop.TokenIndex >= context.Start.TokenIndex)
             {
-                return comments;
-            }
-            // The node holds the comments within its tokens and those up to the next token.
-            int end = context.Stop.TokenIndex + 1;
-            while (end < _tokens.Size && _tokens.Get(end).Channel != TokenConstants.DefaultChannel)
-            {
-                end++;
-            }
-            var taken = _comments.Where(t => t.TokenIndex >= context.Start.TokenIndex && t.TokenIndex < end).ToList();
-            foreach (var token in taken)
-            {
-                comments.Add(token.Text);
-                _comments.Remove(token);
+                _owners.Add((context.Start.TokenIndex, context.Stop.TokenIndex, comments));
             }
             return comments;
+        }
+
+        private void PlaceComments()
+        {
+            foreach (var comment in _comments)
+            {
+                int previous = comment.TokenIndex - 1;
+                while (previous >= 0 && _tokens.Get(previous).Channel != TokenConstants.DefaultChannel)
+                {
+                    previous--;
+                }
+                int next = comment.TokenIndex + 1;
+                while (next < _tokens.Size && _tokens.Get(next).Channel != TokenConstants.DefaultChannel)
+                {
+                    next++;
+                }
+                bool sameLine = previous >= 0 && _tokens.Get(previous).Line == comment.Line;
+                // Within the innermost node holding the comment, the innermost node that ends nearest
+                // before it and the one that starts nearest after it: the nearer takes it, the one
+                // before on a tie when the comment stands on its line; else the holder takes it.
+                var holder = _owners.Where(o => o.Start < comment.TokenIndex && comment.TokenIndex < o.Stop)
+                    .OrderBy(o => o.Stop - o.Start).FirstOrDefault();
+                var inside = _owners.Where(o =>
+                    holder.Comments == null || (holder.Start <= o.Start && o.Stop <= holder.Stop));
+                var ending = inside.Where(o => o.Stop <= previous)
+                    .OrderBy(o => previous - o.Stop).ThenBy(o => o.Stop - o.Start).FirstOrDefault();
+                var starting = inside.Where(o => o.Start >= next)
+                    .OrderBy(o => o.Start - next).ThenBy(o => o.Stop - o.Start).FirstOrDefault();
+                int distance = ending.Comments == null ? int.MaxValue : previous - ending.Stop;
+                if (starting.Comments != null &&
+                    (sameLine ? starting.Start - next < distance : starting.Start - next <= distance))
+                {
+                    starting.Comments.Insert(starting.Comments.Leading++, comment.Text);
+                }
+                else
+                {
+                    (ending.Comments ?? holder.Comments ?? Result.Comments).Add(comment.Text);
+                }
+            }
         }
 
         private static string Text(IParseTree tree) => tree?.GetText();
@@ -144,7 +179,7 @@ namespace MiniSqlParser
         private UnqualifiedColumnNames NewColumnNames(P.Unqualified_column_namesContext names)
         {
             return new UnqualifiedColumnNames(names.unqualified_column_name()
-                .Select(n => new UnqualifiedColumnName(Text(n), TakeComments(n))), TakeComments(names));
+                .Select(n => new UnqualifiedColumnName(Text(n), TakeComments(n))).ToList(), TakeComments(names));
         }
 
         private static bool Before(IParseTree first, IParseTree second)
@@ -170,8 +205,7 @@ namespace MiniSqlParser
         {
             var children = Pop();
             Result = children.Next<INode>();
-            Result.Comments.AddRange(_comments.Select(t => t.Text));
-            _comments.Clear();
+            PlaceComments();
         }
 
         public override void ExitStmts_root(P.Stmts_rootContext context) => ExitRoot();
@@ -316,7 +350,7 @@ namespace MiniSqlParser
 
         public override void ExitTruncate_stmt(P.Truncate_stmtContext context)
         {
-            Push(new TruncateStmt(NewTable(context.table_name(), false, null, null, new Comments()),
+            Push(new TruncateStmt(NewTable(context.table_name(), false, null, null, TakeComments(context.table_name())),
                 TakeComments(context)));
         }
 
@@ -336,7 +370,8 @@ namespace MiniSqlParser
         public override void ExitSqlite_pragma_stmt(P.Sqlite_pragma_stmtContext context)
         {
             Push(new SqlitePragmaStmt(Text(context.qualified_schema_name()),
-                NewTable(context.table_name(), false, null, null, new Comments()), TakeComments(context)));
+                NewTable(context.table_name(), false, null, null, TakeComments(context.table_name())),
+                TakeComments(context)));
         }
 
         public override void ExitNull_stmt(P.Null_stmtContext context)
@@ -418,7 +453,7 @@ namespace MiniSqlParser
             var query = c.Next<QueryClause>();
             query.OrderBy = c.NextIf<OrderBy>(context.orderBy_clause() != null);
             query.Limit = c.NextIf<ILimitClause>(context.limit_clause() != null);
-            query.Comments.AddRange(TakeComments(context));
+            TakeComments(context, query.Comments);
             Push(query);
         }
 
@@ -513,7 +548,7 @@ namespace MiniSqlParser
                         constraint as UnqualifiedColumnNames, new Comments());
                 }
             }
-            source.Comments.AddRange(TakeComments(context));
+            TakeComments(context, source.Comments);
             Push(source);
         }
 
@@ -547,7 +582,7 @@ namespace MiniSqlParser
             {
                 source = new CommaJoinSource(source, c.Next<IFromSource>(), new Comments());
             }
-            source.Comments.AddRange(TakeComments(context));
+            TakeComments(context, source.Comments);
             Push(source);
         }
 

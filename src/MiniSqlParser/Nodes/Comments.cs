@@ -3,7 +3,8 @@ using System.Collections.Generic;
 namespace MiniSqlParser
 {
     /// <summary>
-    /// The comments written beside a node, as written.
+    /// The comments written beside a node, as written, in source order: the first Leading of them
+    /// stand before the node, the rest after it.
     /// </summary>
     public class Comments : List<string>
     {
@@ -15,9 +16,11 @@ namespace MiniSqlParser
         {
         }
 
+        public int Leading { get; set; }
+
         public Comments Clone()
         {
-            return new Comments(this);
+            return new Comments(this) { Leading = Leading };
         }
     }
 }

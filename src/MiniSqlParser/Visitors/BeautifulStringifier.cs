@@ -30,6 +30,35 @@ namespace MiniSqlParser
             _sql.Append(text);
         }
 
+        // Writes the first text of a node, after the comments that stand before the node.
+        private void Append(string text, INode node)
+        {
+            for (int i = 0; node != null && i < node.Comments.Leading; i++)
+            {
+                var comment = node.Comments[i];
+                if (_sql.Length > 0 && !char.IsWhiteSpace(_sql[_sql.Length - 1]) && _sql[_sql.Length - 1] != '(')
+                {
+                    Append(" ");
+                }
+                Append(comment);
+                if (IsLineComment(comment))
+                {
+                    NewLine();
+                }
+                else
+                {
+                    Append(" ");
+                }
+                text = text.TrimStart(' ');
+            }
+            Append(text);
+        }
+
+        private static bool IsLineComment(string comment)
+        {
+            return comment.StartsWith("--") || comment.StartsWith("#");
+        }
+
         private void NewLine()
         {
             // A line comment already ended the line: start the new one there.
@@ -61,17 +90,17 @@ namespace MiniSqlParser
             NewLine();
         }
 
-        private void Clause(string keyword)
+        private void Clause(string keyword, INode node = null)
         {
             NewLine();
-            Append(keyword + " ");
+            Append(keyword + " ", node);
         }
 
         // A subquery opens a bracket and starts a line of its own, indented, where an ORDER BY is
         // the query's.
-        private void OpenSubquery(string opening)
+        private void OpenSubquery(string opening, INode node = null)
         {
-            Append(opening + "(");
+            Append(opening + "(", node);
             _inWindow.Push(false);
             Indent();
         }
@@ -85,10 +114,10 @@ namespace MiniSqlParser
 
         private void AppendComments(INode node)
         {
-            foreach (var comment in node.Comments)
+            foreach (var comment in node.Comments.Skip(node.Comments.Leading))
             {
                 Append(" " + comment);
-                if (comment.StartsWith("--") || comment.StartsWith("#"))
+                if (IsLineComment(comment))
                 {
                     NewLine();
                 }
@@ -123,7 +152,7 @@ namespace MiniSqlParser
         public override void VisitOnSeparator(Exprs exprs, int offset) => Append(", ");
         public override void VisitAfter(Exprs exprs) => AppendComments(exprs);
 
-        public override void Visit(Values values) => Append("VALUES (");
+        public override void Visit(Values values) => Append("VALUES (", values);
         public override void VisitOnSeparator(Values values, int offset) => Append("), (");
         public override void VisitAfter(Values values)
         {
@@ -137,14 +166,15 @@ namespace MiniSqlParser
 
         public override void Visit(Column column)
         {
-            Append(Names(column.ServerName, column.DataBaseName, column.SchemaName, column.TableName, column.Name));
+            Append(Names(column.ServerName, column.DataBaseName, column.SchemaName, column.TableName, column.Name),
+                column);
             Append(column.HasOuterJoinKeyword ? "(+)" : "");
             AppendComments(column);
         }
 
         private void VisitLiteral(Literal literal)
         {
-            Append(literal.Value);
+            Append(literal.Value, literal);
             AppendComments(literal);
         }
 
@@ -159,23 +189,23 @@ namespace MiniSqlParser
 
         public override void Visit(PlaceHolderExpr expr)
         {
-            Append(expr.Label);
+            Append(expr.Label, expr);
             AppendComments(expr);
         }
 
         public override void Visit(Default expr)
         {
-            Append("DEFAULT");
+            Append("DEFAULT", expr);
             AppendComments(expr);
         }
 
-        public override void Visit(SignedNumberExpr expr) => Append(expr.IsNegative ? "-" : "+");
+        public override void Visit(SignedNumberExpr expr) => Append(expr.IsNegative ? "-" : "+", expr);
         public override void VisitAfter(SignedNumberExpr expr) => AppendComments(expr);
 
-        public override void Visit(BitwiseNotExpr expr) => Append("~");
+        public override void Visit(BitwiseNotExpr expr) => Append("~", expr);
         public override void VisitAfter(BitwiseNotExpr expr) => AppendComments(expr);
 
-        public override void Visit(BracketedExpr expr) => Append("(");
+        public override void Visit(BracketedExpr expr) => Append("(", expr);
         public override void VisitAfter(BracketedExpr expr)
         {
             Append(")");
@@ -185,7 +215,7 @@ namespace MiniSqlParser
         public override void VisitOnOperator(BinaryOpExpr expr) => Append(" " + expr.Operator + " ");
         public override void VisitAfter(BinaryOpExpr expr) => AppendComments(expr);
 
-        public override void Visit(SubstringFunc expr) => Append(expr.Name + "(");
+        public override void Visit(SubstringFunc expr) => Append(expr.Name + "(", expr);
         public override void VisitOnSeparator(SubstringFunc expr, int offset)
         {
             bool comma = offset == 1 ? expr.Separator1IsComma : expr.Separator2IsComma;
@@ -199,7 +229,7 @@ namespace MiniSqlParser
 
         public override void Visit(ExtractFuncExpr expr)
         {
-            Append(expr.Name + "(" + expr.DateTimeField.ToString().ToUpperInvariant());
+            Append(expr.Name + "(" + expr.DateTimeField.ToString().ToUpperInvariant(), expr);
             Append(expr.SeparatorIsComma ? ", " : " FROM ");
         }
         public override void VisitAfter(ExtractFuncExpr expr)
@@ -210,7 +240,7 @@ namespace MiniSqlParser
 
         public override void Visit(AggregateFuncExpr expr)
         {
-            Append(expr.Name + "(" + Quantifier(expr.Quantifier) + (expr.Wildcard ? "*" : ""));
+            Append(expr.Name + "(" + Quantifier(expr.Quantifier) + (expr.Wildcard ? "*" : ""), expr);
         }
         public override void VisitOnSeparator(AggregateFuncExpr expr) => Append(", ");
         public override void VisitAfter(AggregateFuncExpr expr)
@@ -221,7 +251,7 @@ namespace MiniSqlParser
 
         public override void Visit(FuncExpr expr)
         {
-            Append(Names(expr.ServerName, expr.DataBaseName, expr.SchemaName, expr.Name) + "(");
+            Append(Names(expr.ServerName, expr.DataBaseName, expr.SchemaName, expr.Name) + "(", expr);
         }
         public override void VisitAfter(FuncExpr expr)
         {
@@ -231,7 +261,7 @@ namespace MiniSqlParser
 
         public override void Visit(WindowFuncExpr expr)
         {
-            Append(Names(expr.ServerName, expr.DataBaseName, expr.SchemaName, expr.Name) + "(");
+            Append(Names(expr.ServerName, expr.DataBaseName, expr.SchemaName, expr.Name) + "(", expr);
             Append(Quantifier(expr.Quantifier) + (expr.HasWildcard ? "*" : ""));
         }
         public override void VisitOnOver(WindowFuncExpr expr)
@@ -246,14 +276,14 @@ namespace MiniSqlParser
             AppendComments(expr);
         }
 
-        public override void Visit(CastExpr expr) => Append(expr.IsPostgreSqlHistoricalCast ? "" : "CAST(");
+        public override void Visit(CastExpr expr) => Append(expr.IsPostgreSqlHistoricalCast ? "" : "CAST(", expr);
         public override void VisitAfter(CastExpr expr)
         {
             Append(expr.IsPostgreSqlHistoricalCast ? "::" + expr.TypeName : " AS " + expr.TypeName + ")");
             AppendComments(expr);
         }
 
-        public override void Visit(CaseExpr expr) => Append(expr.IsSimpleCase ? "CASE " : "CASE");
+        public override void Visit(CaseExpr expr) => Append(expr.IsSimpleCase ? "CASE " : "CASE", expr);
         public override void VisitOnWhen(CaseExpr expr, int offset) => Append(" WHEN ");
         public override void VisitOnThen(CaseExpr expr, int offset) => Append(" THEN ");
         public override void VisitOnElse(CaseExpr expr) => Append(" ELSE ");
@@ -265,7 +295,7 @@ namespace MiniSqlParser
 
         public override void Visit(SubQueryExp expr)
         {
-            OpenSubquery("");
+            OpenSubquery("", expr);
         }
         public override void VisitAfter(SubQueryExp expr)
         {
@@ -286,10 +316,10 @@ namespace MiniSqlParser
         public override void VisitOnOperator(OrPredicate predicate) => Append(" OR ");
         public override void VisitAfter(OrPredicate predicate) => AppendComments(predicate);
 
-        public override void Visit(NotPredicate predicate) => Append("NOT ");
+        public override void Visit(NotPredicate predicate) => Append("NOT ", predicate);
         public override void VisitAfter(NotPredicate predicate) => AppendComments(predicate);
 
-        public override void Visit(BracketedPredicate predicate) => Append("(");
+        public override void Visit(BracketedPredicate predicate) => Append("(", predicate);
         public override void VisitAfter(BracketedPredicate predicate)
         {
             Append(")");
@@ -304,7 +334,7 @@ namespace MiniSqlParser
 
         public override void Visit(PlaceHolderPredicate predicate)
         {
-            Append(predicate.Label);
+            Append(predicate.Label, predicate);
             AppendComments(predicate);
         }
 
@@ -349,7 +379,7 @@ namespace MiniSqlParser
 
         public override void Visit(ExistsPredicate predicate)
         {
-            OpenSubquery("EXISTS ");
+            OpenSubquery("EXISTS ", predicate);
         }
         public override void VisitAfter(ExistsPredicate predicate)
         {
@@ -363,7 +393,7 @@ namespace MiniSqlParser
 
         public override void Visit(SingleQueryClause query)
         {
-            Append("SELECT " + Quantifier(query.Quantifier) + (query.Top != null ? "TOP " : ""));
+            Append("SELECT " + Quantifier(query.Quantifier) + (query.Top != null ? "TOP " : ""), query);
         }
         public override void VisitOnResults(SingleQueryClause query)
         {
@@ -385,7 +415,7 @@ namespace MiniSqlParser
         }
         public override void VisitAfter(CompoundQueryClause query) => AppendComments(query);
 
-        public override void Visit(BracketedQueryClause query) => Append("(");
+        public override void Visit(BracketedQueryClause query) => Append("(", query);
         public override void VisitOnCloseBracket(BracketedQueryClause query) => Append(")");
         public override void VisitAfter(BracketedQueryClause query) => AppendComments(query);
 
@@ -397,14 +427,14 @@ namespace MiniSqlParser
 
         public override void Visit(Table table)
         {
-            Append(Names(table.ServerName, table.DataBaseName, table.SchemaName, table.Name));
+            Append(Names(table.ServerName, table.DataBaseName, table.SchemaName, table.Name), table);
             Append(Alias(table.HasAs, table.AliasName) + (table.Hint != null ? " " + table.Hint : ""));
             AppendComments(table);
         }
 
         public override void Visit(AliasedQuery source)
         {
-            OpenSubquery("");
+            OpenSubquery("", source);
         }
         public override void VisitOnAlias(AliasedQuery source)
         {
@@ -413,7 +443,7 @@ namespace MiniSqlParser
         }
         public override void VisitAfter(AliasedQuery source) => AppendComments(source);
 
-        public override void Visit(BracketedSource source) => Append("(");
+        public override void Visit(BracketedSource source) => Append("(", source);
         public override void VisitAfter(BracketedSource source)
         {
             Append(")");
@@ -447,7 +477,7 @@ namespace MiniSqlParser
 
         public override void Visit(TableWildcard column)
         {
-            Append(Names(column.ServerName, column.DataBaseName, column.SchemaName, column.TableName, "*"));
+            Append(Names(column.ServerName, column.DataBaseName, column.SchemaName, column.TableName, "*"), column);
             AppendComments(column);
         }
 
@@ -461,14 +491,14 @@ namespace MiniSqlParser
 
         public override void Visit(UnqualifiedColumnName column)
         {
-            Append(column.Name);
+            Append(column.Name, column);
             AppendComments(column);
         }
 
         public override void VisitOnSeparator(ColumnNames columns, int offset) => Append(", ");
         public override void VisitAfter(ColumnNames columns) => AppendComments(columns);
 
-        public override void Visit(GroupBy groupBy) => Clause("GROUP BY");
+        public override void Visit(GroupBy groupBy) => Clause("GROUP BY", groupBy);
         public override void VisitOnSeparator(GroupBy groupBy, int offset) => Append(", ");
         public override void VisitAfter(GroupBy groupBy) => AppendComments(groupBy);
 
@@ -476,12 +506,12 @@ namespace MiniSqlParser
         {
             if (_inWindow.Count > 0 && _inWindow.Peek())
             {
-                Append(_sql[_sql.Length - 1] == '(' ? "ORDER BY " : " ORDER BY ");
+                Append(_sql[_sql.Length - 1] == '(' ? "ORDER BY " : " ORDER BY ", orderBy);
             }
             else
             {
                 NewLine();
-                Append("ORDER BY ");
+                Append("ORDER BY ", orderBy);
             }
         }
         public override void VisitOnSeparator(OrderBy orderBy, int offset) => Append(", ");
@@ -495,7 +525,7 @@ namespace MiniSqlParser
             AppendComments(term);
         }
 
-        public override void Visit(PartitionBy partitionBy) => Append("PARTITION BY ");
+        public override void Visit(PartitionBy partitionBy) => Append("PARTITION BY ", partitionBy);
         public override void VisitOnSeparator(PartitionBy partitionBy, int offset) => Append(", ");
         public override void VisitAfter(PartitionBy partitionBy) => AppendComments(partitionBy);
 
@@ -505,13 +535,13 @@ namespace MiniSqlParser
             AppendComments(term);
         }
 
-        public override void Visit(LimitClause limit) => Clause("LIMIT");
+        public override void Visit(LimitClause limit) => Clause("LIMIT", limit);
         public override void VisitOnOffset(LimitClause limit) => Append(limit.OffsetSeparatorIsComma ? ", " : " OFFSET ");
 
         public override void Visit(OffsetFetchClause limit)
         {
             NewLine();
-            Append(limit.Offset != null ? "OFFSET " : "");
+            Append(limit.Offset != null ? "OFFSET " : "", limit);
         }
         public override void VisitOnFetch(OffsetFetchClause limit)
         {
@@ -547,7 +577,7 @@ namespace MiniSqlParser
 
         public override void VisitAfter(SelectStmt stmt) => AppendComments(stmt);
 
-        public override void Visit(WithClause with) => Append("WITH " + (with.Recursive ? "RECURSIVE " : ""));
+        public override void Visit(WithClause with) => Append("WITH " + (with.Recursive ? "RECURSIVE " : ""), with);
         public override void VisitOnSeparator(WithClause with, int offset) => Append(", ");
         public override void VisitAfter(WithClause with)
         {
@@ -568,7 +598,7 @@ namespace MiniSqlParser
         public override void Visit(ForUpdateClause forUpdate)
         {
             NewLine();
-            Append("FOR UPDATE" + (forUpdate.OfColumns != null ? " OF " : ""));
+            Append("FOR UPDATE" + (forUpdate.OfColumns != null ? " OF " : ""), forUpdate);
         }
         public override void VisitAfter(ForUpdateClause forUpdate)
         {
@@ -582,20 +612,23 @@ namespace MiniSqlParser
         public override void VisitOnSeparator(Assignments assignments, int offset) => Append(", ");
         public override void VisitAfter(Assignments assignments) => AppendComments(assignments);
 
-        public override void VisitOnUpdate(UpdateStmt stmt) => Append("UPDATE ");
+        public override void VisitOnUpdate(UpdateStmt stmt) => Append("UPDATE ", stmt);
         public override void VisitOnSet(UpdateStmt stmt) => Clause("SET");
         public override void VisitOnFrom(UpdateStmt stmt) => Clause("FROM");
         public override void VisitOnWhere(UpdateStmt stmt) => Clause("WHERE");
         public override void VisitAfter(UpdateStmt stmt) => AppendComments(stmt);
 
-        public override void VisitOnDelete(DeleteStmt stmt) => Append("DELETE " + (stmt.HasFromKeyword ? "FROM " : ""));
+        public override void VisitOnDelete(DeleteStmt stmt)
+        {
+            Append("DELETE " + (stmt.HasFromKeyword ? "FROM " : ""), stmt);
+        }
         public override void VisitOnFrom(DeleteStmt stmt) => Clause("FROM");
         public override void VisitOnWhere(DeleteStmt stmt) => Clause("WHERE");
         public override void VisitAfter(DeleteStmt stmt) => AppendComments(stmt);
 
         public override void VisitOnInsert(InsertStmt stmt)
         {
-            Append(stmt.IsReplace ? "REPLACE " : "INSERT ");
+            Append(stmt.IsReplace ? "REPLACE " : "INSERT ", stmt);
             Append((stmt.OnConflict != null ? "OR " + stmt.OnConflict + " " : "") + (stmt.HasIntoKeyword ? "INTO " : ""));
         }
         public override void VisitOnValues(InsertStmt stmt)
@@ -608,7 +641,8 @@ namespace MiniSqlParser
         public override void Visit(OnConflictClause clause)
         {
             NewLine();
-            Append("ON CONFLICT" + (clause.ConstraintName != null ? " ON CONSTRAINT " + clause.ConstraintName : ""));
+            Append("ON CONFLICT" + (clause.ConstraintName != null ? " ON CONSTRAINT " + clause.ConstraintName : ""),
+                clause);
         }
         public override void VisitOnDo(OnConflictClause clause)
         {
@@ -617,19 +651,22 @@ namespace MiniSqlParser
         public override void VisitOnWhere(OnConflictClause clause) => Append(" WHERE ");
         public override void VisitAfter(OnConflictClause clause) => AppendComments(clause);
 
-        public override void VisitOnMerge(MergeStmt stmt) => Append("MERGE " + (stmt.HasIntoKeyword ? "INTO " : ""));
+        public override void VisitOnMerge(MergeStmt stmt)
+        {
+            Append("MERGE " + (stmt.HasIntoKeyword ? "INTO " : ""), stmt);
+        }
         public override void VisitOnUsing(MergeStmt stmt) => Clause("USING");
         public override void VisitOnOn(MergeStmt stmt) => Append(" ON ");
         public override void VisitAfter(MergeStmt stmt) => AppendComments(stmt);
 
-        public override void Visit(MergeUpdateClause clause) => Clause("WHEN MATCHED THEN UPDATE SET");
+        public override void Visit(MergeUpdateClause clause) => Clause("WHEN MATCHED THEN UPDATE SET", clause);
         public override void VisitOnWhere(MergeUpdateClause clause) => Append(" WHERE ");
         public override void VisitAfter(MergeUpdateClause clause) => AppendComments(clause);
 
         public override void Visit(MergeInsertClause clause)
         {
             NewLine();
-            Append("WHEN NOT MATCHED THEN INSERT");
+            Append("WHEN NOT MATCHED THEN INSERT", clause);
         }
         public override void VisitOnValues(MergeInsertClause clause) => Append(" VALUES (");
         public override void VisitOnWhere(MergeInsertClause clause) => Append(") WHERE ");
@@ -641,7 +678,7 @@ namespace MiniSqlParser
 
         public override void Visit(CallStmt stmt)
         {
-            Append(stmt.Keyword + " " + Names(stmt.ServerName, stmt.DataBaseName, stmt.SchemaName, stmt.Name));
+            Append(stmt.Keyword + " " + Names(stmt.ServerName, stmt.DataBaseName, stmt.SchemaName, stmt.Name), stmt);
             Append(stmt.HasBrackets ? "(" : stmt.Params != null ? " " : "");
         }
         public override void VisitAfter(CallStmt stmt)
@@ -653,21 +690,21 @@ namespace MiniSqlParser
         public override void VisitOnSeparator(Params parameters, int offset) => Append(", ");
         public override void VisitAfter(Params parameters) => AppendComments(parameters);
 
-        public override void Visit(Param param) => Append(param.Name != null ? param.Name + " = " : "");
+        public override void Visit(Param param) => Append(param.Name != null ? param.Name + " = " : "", param);
         public override void VisitAfter(Param param) => AppendComments(param);
 
         public override void Visit(OutParam param)
         {
-            Append((param.Name != null ? param.Name + " = " : "") + param.ArgumentName + " OUTPUT");
+            Append((param.Name != null ? param.Name + " = " : "") + param.ArgumentName + " OUTPUT", param);
             AppendComments(param);
         }
 
-        public override void Visit(TruncateStmt stmt) => Append("TRUNCATE TABLE ");
+        public override void Visit(TruncateStmt stmt) => Append("TRUNCATE TABLE ", stmt);
         public override void VisitAfter(TruncateStmt stmt) => AppendComments(stmt);
 
         public override void Visit(SqlitePragmaStmt stmt)
         {
-            Append("PRAGMA " + (stmt.SchemaName != null ? stmt.SchemaName + "." : "") + "TABLE_INFO(");
+            Append("PRAGMA " + (stmt.SchemaName != null ? stmt.SchemaName + "." : "") + "TABLE_INFO(", stmt);
         }
         public override void VisitAfter(SqlitePragmaStmt stmt)
         {
@@ -677,17 +714,17 @@ namespace MiniSqlParser
 
         public override void Visit(NullStmt stmt)
         {
-            Append("NULL");
+            Append("NULL", stmt);
             AppendComments(stmt);
         }
 
         public override void Visit(DeclareStmt stmt)
         {
-            Append("DECLARE " + stmt.Name + " " + stmt.TypeName + (stmt.Value != null ? " = " : ""));
+            Append("DECLARE " + stmt.Name + " " + stmt.TypeName + (stmt.Value != null ? " = " : ""), stmt);
         }
         public override void VisitAfter(DeclareStmt stmt) => AppendComments(stmt);
 
-        public override void Visit(IfStmt stmt) => Append("IF ");
+        public override void Visit(IfStmt stmt) => Append("IF ", stmt);
         public override void VisitOnThen(IfStmt stmt, int offset)
         {
             Append(" THEN");
