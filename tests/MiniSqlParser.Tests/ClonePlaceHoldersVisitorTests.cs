@@ -70,7 +70,7 @@ namespace MiniSqlParser.Tests
         [Fact]
         public void CaseWithSeveralWhensKeepsEachWhenInPlace()
         {
-            var sql = "SELECT CASE a WHEN 1 THEN @x WHEN 2 THEN 'y' ELSE 'z' END, " +
+            var sql = "SELECT CASE a WHEN 1 THEN /* x */ @x WHEN 2 THEN 'y' ELSE 'z' END, " +
                       "CASE WHEN a = 1 THEN @x WHEN b = 2 THEN 'y' ELSE 'z' END\nFROM t";
             var source = MiniSqlParserAST.CreateQuery(sql);
             var clone = Clone(source);
