@@ -4,6 +4,7 @@ using System.Linq;
 using Antlr4.Runtime;
 using Antlr4.Runtime.Tree;
 using MiniSqlParser.Exceptions;
+using Owner = (int Start, int Stop, MiniSqlParser.Comments Comments);
 using P = MiniSqlParserParser;
 
 namespace MiniSqlParser
@@ -25,8 +26,7 @@ namespace MiniSqlParser
         // The comment tokens, in source order.
         private readonly List<IToken> _comments;
         // The comments of the nodes made so far, with the first and last token of their rules.
-        private readonly List<(int Start, int Stop, Comments Comments)> _owners =
-            new List<(int Start, int Stop, Comments Comments)>();
+        private readonly List<Owner> _owners = new List<Owner>();
 
         public AstBuilder(BufferedTokenStream tokens)
         {
@@ -95,28 +95,18 @@ namespace MiniSqlParser
         {
             foreach (var comment in _comments)
             {
-                int previous = comment.TokenIndex - 1;
-                while (previous >= 0 && _tokens.Get(previous).Channel != TokenConstants.DefaultChannel)
-                {
-                    previous--;
-                }
-                int next = comment.TokenIndex + 1;
-                while (next < _tokens.Size && _tokens.Get(next).Channel != TokenConstants.DefaultChannel)
-                {
-                    next++;
-                }
+                int previous = DefaultChannelToken(comment.TokenIndex - 1, -1);
+                int next = DefaultChannelToken(comment.TokenIndex + 1, 1);
                 bool sameLine = previous >= 0 && _tokens.Get(previous).Line == comment.Line;
                 // Within the innermost node holding the comment, the innermost node that ends nearest
                 // before it and the one that starts nearest after it: the nearer takes it, the one
                 // before on a tie when the comment stands on its line; else the holder takes it.
-                var holder = _owners.Where(o => o.Start < comment.TokenIndex && comment.TokenIndex < o.Stop)
-                    .OrderBy(o => o.Stop - o.Start).FirstOrDefault();
+                var holder = Nearest(_owners.Where(o => o.Start < comment.TokenIndex && comment.TokenIndex < o.Stop),
+                    o => 0);
                 var inside = _owners.Where(o =>
                     holder.Comments == null || (holder.Start <= o.Start && o.Stop <= holder.Stop));
-                var ending = inside.Where(o => o.Stop <= previous)
-                    .OrderBy(o => previous - o.Stop).ThenBy(o => o.Stop - o.Start).FirstOrDefault();
-                var starting = inside.Where(o => o.Start >= next)
-                    .OrderBy(o => o.Start - next).ThenBy(o => o.Stop - o.Start).FirstOrDefault();
+                var ending = Nearest(inside.Where(o => o.Stop <= previous), o => previous - o.Stop);
+                var starting = Nearest(inside.Where(o => o.Start >= next), o => o.Start - next);
                 int distance = ending.Comments == null ? int.MaxValue : previous - ending.Stop;
                 if (starting.Comments != null &&
                     (sameLine ? starting.Start - next < distance : starting.Start - next <= distance))
@@ -128,6 +118,32 @@ namespace MiniSqlParser
                     (ending.Comments ?? holder.Comments ?? Result.Comments).Add(comment.Text);
                 }
             }
+        }
+
+        // The index of the first default channel token from index on, going by step: -1 or Size when none.
+        private int DefaultChannelToken(int index, int step)
+        {
+            while (index >= 0 && index < _tokens.Size && _tokens.Get(index).Channel != TokenConstants.DefaultChannel)
+            {
+                index += step;
+            }
+            return index;
+        }
+
+        // Of the candidates, the nearest by distance, then the innermost, then the first made; none
+        // when its Comments are null.
+        private static Owner Nearest(IEnumerable<Owner> candidates, Func<Owner, int> distance)
+        {
+            Owner best = default;
+            foreach (var candidate in candidates)
+            {
+                if (best.Comments == null || (distance(candidate), candidate.Stop - candidate.Start)
+                    .CompareTo((distance(best), best.Stop - best.Start)) < 0)
+                {
+                    best = candidate;
+                }
+            }
+            return best;
         }
 
         private static string Text(IParseTree tree) => tree?.GetText();
