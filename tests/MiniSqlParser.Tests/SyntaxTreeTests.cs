@@ -80,6 +80,7 @@ namespace MiniSqlParser.Tests
         [InlineData(DBMSType.Oracle, "select /*+ index(t i) */ a from t", "SELECT /*+ index(t i) */ a\nFROM t")]
         [InlineData(DBMSType.Unknown, "select a, -- first\nb -- second\nfrom t",
             "SELECT a, -- first\nb -- second\nFROM t")]
+        [InlineData(DBMSType.Unknown, "insert into t values /* row */ (1)", "INSERT INTO t\nVALUES (/* row */ 1)")]
         public void CommentsComeOutBesideTheTokenTheyWereWrittenBeside(DBMSType dbms, string sql, string expected)
         {
             var rendered = Render(MiniSqlParserAST.CreateStmts(sql, dbms));

@@ -149,6 +149,8 @@ namespace MiniSqlParser
         public override void VisitOnSeparator(Arguments arguments, int offset) => Append(", ");
         public override void VisitAfter(Arguments arguments) => AppendComments(arguments);
 
+        // A VALUES row's brackets are written by its parent.
+        public override void Visit(Exprs exprs) => Append("", exprs);
         public override void VisitOnSeparator(Exprs exprs, int offset) => Append(", ");
         public override void VisitAfter(Exprs exprs) => AppendComments(exprs);
 
@@ -495,6 +497,8 @@ namespace MiniSqlParser
             AppendComments(column);
         }
 
+        // FOR UPDATE OF writes the OF of its columns.
+        public override void Visit(ColumnNames columns) => Append("", columns);
         public override void VisitOnSeparator(ColumnNames columns, int offset) => Append(", ");
         public override void VisitAfter(ColumnNames columns) => AppendComments(columns);
 
