@@ -6,13 +6,6 @@ namespace MiniSqlParser.Tests
 {
     public class StatementTests
     {
-        private static void AssertRoundTrip(string sql, string expected, DBMSType dbms = DBMSType.Unknown)
-        {
-            var rendered = Render(MiniSqlParserAST.CreateStmts(sql, dbms));
-            Assert.Equal(expected, rendered);
-            Assert.Equal(expected, Render(MiniSqlParserAST.CreateStmts(rendered, dbms)));
-        }
-
         [Fact]
         public void ScriptOfEveryStatementKindRendersAndParsesBack()
         {

@@ -13,6 +13,13 @@ namespace MiniSqlParser.Tests
             return stringifier.ToString();
         }
 
+        internal static void AssertRoundTrip(string sql, string expected, DBMSType dbms = DBMSType.Unknown)
+        {
+            var rendered = Render(MiniSqlParserAST.CreateStmts(sql, dbms));
+            Assert.Equal(expected, rendered);
+            Assert.Equal(expected, Render(MiniSqlParserAST.CreateStmts(rendered, dbms)));
+        }
+
         [Fact]
         public void StatementsRenderAsWrittenAndRenderAgainTheSame()
         {
@@ -38,9 +45,7 @@ namespace MiniSqlParser.Tests
                 "HAVING COUNT(*) > 1\n" +
                 "ORDER BY a DESC\n" +
                 "LIMIT 10 OFFSET 5";
-            var rendered = Render(MiniSqlParserAST.CreateStmts(sql, DBMSType.PostgreSql));
-            Assert.Equal(expected, rendered);
-            Assert.Equal(expected, Render(MiniSqlParserAST.CreateStmts(rendered, DBMSType.PostgreSql)));
+            AssertRoundTrip(sql, expected, DBMSType.PostgreSql);
         }
 
         [Fact]
@@ -83,9 +88,7 @@ namespace MiniSqlParser.Tests
         [InlineData(DBMSType.Unknown, "insert into t values /* row */ (1)", "INSERT INTO t\nVALUES (/* row */ 1)")]
         public void CommentsComeOutBesideTheTokenTheyWereWrittenBeside(DBMSType dbms, string sql, string expected)
         {
-            var rendered = Render(MiniSqlParserAST.CreateStmts(sql, dbms));
-            Assert.Equal(expected, rendered);
-            Assert.Equal(expected, Render(MiniSqlParserAST.CreateStmts(rendered, dbms)));
+            AssertRoundTrip(sql, expected, dbms);
         }
 
         [Fact]
