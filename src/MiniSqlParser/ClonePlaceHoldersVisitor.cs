@@ -129,7 +129,7 @@ namespace MiniSqlParser
         {
             // The popped literal is only removed from the stack and is never compared. The
             // original SignedNumberExpr is always pushed, so a signed number is never rebuilt.
-            UNumericLiteral literal = (UNumericLiteral)_stack.Pop();
+            _stack.Pop();
             _stack.Push(expr);
         }
 
@@ -1086,8 +1086,8 @@ namespace MiniSqlParser
             {
                 // The new list gets a copy of the original comments, so editing the clone's
                 // comments leaves the source tree's comments unchanged.
-                Exprs newTables = new Exprs(newExprs, exprs.Comments.Clone());
-                _stack.Push(newTables);
+                Exprs newList = new Exprs(newExprs, exprs.Comments.Clone());
+                _stack.Push(newList);
             }
         }
 
